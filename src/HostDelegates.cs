@@ -1,0 +1,6 @@
+namespace PLKJ_SET
+{
+    public delegate bool SaveUserValueEventHandler( string pWndText );
+
+    public delegate void SearchDlgCloseEventHandler();
+}

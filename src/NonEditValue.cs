@@ -1,0 +1,103 @@
+using System;
+
+using System.IO;
+
+using PLKJ_SET.Util;
+
+namespace PLKJ_SET
+{
+    // 2012/02/04 追加
+    // EVAのIOフルオープンは4352byteの固定データ
+    class NonEditValue
+    {
+        // NonEditValueＥＶＡのＩＯ
+        private byte[] mData;
+
+        // コンストラクタ
+        public NonEditValue()
+        {
+            // A fixed block that is not edited, only carried from the data image or its file and
+            // written back.
+            mData = new byte[4352];      // 4352バイトの固定
+        }
+
+        // NonEditValueのデータを読む
+        public void ReadData(byte[] pDataBuf, int pReadStartPoint)
+        {
+            // The block starts 28160 bytes into the table, so the buffer must hold at least 28160
+            // + 4352 bytes from the start point.
+            int wReadPoint = pReadStartPoint + 28160;
+            for (int i = 0; i < 4352; i++)
+            {
+                mData[i] = pDataBuf[wReadPoint];
+                wReadPoint++;
+            }
+        }
+
+        // NonEditValueのデータを読む(ファイル選択時に単体で取得可能)
+        public bool ReadData(string pReadFilePath)
+        {
+            MessageManager wMessageManager = new MessageManager();
+            int wRead = 0;
+            bool wResult = false;
+
+            // The block lives in a file beside the chosen one, with the same name and the
+            // extension ".JEP".
+            string readEvaFilePath = Path.Combine(
+                System.IO.Path.GetDirectoryName(pReadFilePath),
+                System.IO.Path.GetFileNameWithoutExtension(pReadFilePath) + ".JEP"
+            );
+
+            try
+            {
+                using (FileStream wFs = File.Open(readEvaFilePath, FileMode.Open, FileAccess.Read))
+                {
+                    wRead = (int)wFs.Length;
+                    // The buffer takes the file's size, so a file of another size changes what
+                    // SaveUserFile writes. A single Read call is trusted to fill the buffer.
+                    Array.Resize(ref mData, wRead);
+                    wFs.Read(mData, 0, wRead);
+                }
+                wResult = true;
+            }
+            catch
+            {
+                // ファイルオープンエラー
+                wMessageManager.ShowErrorMessageBox(424, "\r\nErrorFile:" + System.IO.Path.GetFileName(readEvaFilePath), MessageType.Error, MessageButton.OKOnly);
+                wResult = false;
+            }
+            return wResult;
+        }
+
+        // NonEditValueのデータ書き出し
+        public Constant.Result SaveUserFile(string pSaveFilePath)
+        {
+            Constant.Result wResult = Constant.Result.OK;
+
+            string saveEvaFilePath = Path.Combine(
+                Path.GetDirectoryName(pSaveFilePath),
+                Path.GetFileNameWithoutExtension(pSaveFilePath) + ".JEP"
+            );
+
+            try
+            {
+                // OpenOrCreate does not truncate the file, so bytes past mData.Length in a longer
+                // existing file remain.
+                using (FileStream wFs = File.Open(saveEvaFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                {
+                    wFs.Write(mData, 0, mData.Length);
+                }
+                wResult = Constant.Result.OK;
+            }
+            catch
+            {
+                // ファイルオープンエラー
+                MessageManager mMessageManager = new MessageManager();
+                mMessageManager.ShowErrorMessageBox(425, MessageType.Error, MessageButton.OKOnly);
+                wResult = Constant.Result.NG;
+            }
+
+            return wResult;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace PLKJ_SET
+{
+    /// <summary>
+    /// One label paired with an integer value; Selections looks labels up by that value.
+    /// </summary>
+    internal class Selection
+    {
+        public string Select
+        {
+            get
+            {
+                return this.mSelection;
+            }
+            set
+            {
+                this.mSelection = value;
+            }
+        }
+
+        public int Value
+        {
+            get
+            {
+                return this.mValuew;
+            }
+            set
+            {
+                this.mValuew = value;
+            }
+        }
+
+        private string mSelection;
+
+        private int mValuew;
+    }
+}
