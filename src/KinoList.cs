@@ -314,6 +314,26 @@ namespace PLKJ_SET
     public Kino CALL { get { return mCall; } set { mCall = value; } }
     public Kino RETURN { get { return mReturn; } set { mReturn = value; } }
   }
+  public class InKino
+  {
+    private Kino mIn;
+    private Kino mOutS;
+    private Kino mRgst;
+    private Kino mCount;
+    private Kino mStep;
+    private Kino mOut;
+    private Kino mAll;
+    private Kino mMode;
+
+    public Kino IN { get { return mIn; } set { mIn = value; } }
+    public Kino OUT_S { get { return mOutS; } set { mOutS = value; } }
+    public Kino RGST { get { return mRgst; } set { mRgst = value; } }
+    public Kino COUNT { get { return mCount; } set { mCount = value; } }
+    public Kino STEP { get { return mStep; } set { mStep = value; } }
+    public Kino OUT { get { return mOut; } set { mOut = value; } }
+    public Kino ALL { get { return mAll; } set { mAll = value; } }
+    public Kino MODE { get { return mMode; } set { mMode = value; } }
+  }
   public class Kino
   {
     private string mTitle;

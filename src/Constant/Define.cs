@@ -173,4 +173,10 @@ namespace PLKJ_SET.Constant
         DUTY2CHOP = 0,
         CHOP2DUTY = 1,
     }
+
+    public enum PasswardAuthor
+    {
+        Author,
+        Password,
+    }
 }

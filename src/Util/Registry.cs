@@ -10,7 +10,7 @@ namespace PLKJ_SET.Util
         {
             // Creates the key if missing, and stores the value as a string.
             RegistryKey WriteReg = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\PLKJ_SET\setting");
-            WriteReg.SetValue(pName, pValue, RegistryValueKind.String);
+            WriteReg.SetValue(pName, pValue.ToString(), RegistryValueKind.String);
             WriteReg.Close();
         }
         
