@@ -417,7 +417,7 @@ namespace FarPoint.Win.Spread
     /// </summary>
     public class FpSpread : Control, ISupportInitialize
     {
-        private readonly DataGridView mView;
+        private readonly GridView mView;
         private readonly Dictionary<InputMapMode, Dictionary<OperationMode, InputMap>> mInputMaps =
             new Dictionary<InputMapMode, Dictionary<OperationMode, InputMap>>();
 
@@ -433,7 +433,7 @@ namespace FarPoint.Win.Spread
         {
             Sheets = new SheetViewCollection(sheetAdded);
             UndoManager = new UndoManager(this);
-            mView = new DataGridView();
+            mView = new GridView();
             mView.Dock = DockStyle.Fill;
             mView.VirtualMode = true;
             mView.AllowUserToAddRows = false;
@@ -487,6 +487,7 @@ namespace FarPoint.Win.Spread
                 && wMaps.TryGetValue(OperationMode.Normal, out wMap)
                 && wMap.TryGet(keyData, out wAction))
             {
+                mView.ActionKey = keyData & Keys.KeyCode;
                 switch (wAction)
                 {
                     case SpreadActions.ClipboardCopy:
@@ -518,6 +519,26 @@ namespace FarPoint.Win.Spread
             }
             wSheet.ActiveRowIndex = pRow;
             wSheet.ActiveColumnIndex = pColumn;
+        }
+
+        /// <summary>
+        /// The grid. The key-up of a key whose action ran is dropped, since the Mono grid
+        /// would start an edit on it.
+        /// </summary>
+        private class GridView : DataGridView
+        {
+            internal Keys ActionKey;
+
+            protected override bool ProcessKeyEventArgs(ref Message m)
+            {
+                const int WM_KEYUP = 0x0101;
+                if (WM_KEYUP == m.Msg && Keys.None != ActionKey && ActionKey == (Keys)m.WParam.ToInt32())
+                {
+                    ActionKey = Keys.None;
+                    return true;
+                }
+                return base.ProcessKeyEventArgs(ref m);
+            }
         }
 
         #region シートとの同期
