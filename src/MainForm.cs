@@ -34,7 +34,7 @@ namespace PLKJ_SET
         {
             try
             {
-                string wSrcDir = Path.Combine(Path.GetDirectoryName(typeof(MainForm).Assembly.Location), "tmp");
+                string wSrcDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tmp");
                 string wDstDir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PLKJ_SET", "tmp");
                 Directory.CreateDirectory(wDstDir);
                 foreach (string wFile in Directory.GetFiles(wSrcDir, "*.prm"))
@@ -357,9 +357,19 @@ namespace PLKJ_SET
             {
                 wDlg.SetSlectIndex(this.mKinoValue[(int)pInOut]);
             }
+            // The choice is read as the dialog closes: under Mono its tree forgets the selected
+            // node when the closed dialog's handle is destroyed.
+            int wValue = -1;
+            wDlg.FormClosed += (sender, e) =>
+            {
+                if (DialogResult.OK == wDlg.DialogResult)
+                {
+                    wValue = wDlg.GetCategoryVal() + wDlg.GetKinoVal();
+                }
+            };
             if (DialogResult.OK == wDlg.ShowDialog(this))
             {
-                this.SetKino(pInOut, wDlg.GetCategoryVal() + wDlg.GetKinoVal());
+                this.SetKino(pInOut, wValue);
             }
         }
 
