@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -16,9 +17,17 @@ namespace PLKJ_SET.Tests
     {
         private static readonly Lazy<bool> mLoaded = new Lazy<bool>(MainForm.LoadDefinitions);
 
+        /// <summary>Loads the definitions, with a header that reads back.</summary>
         public static void Load()
         {
             Assert.True(mLoaded.Value);
+            Global.GlobalModes.ModelName = "TEST";
+            Global.GlobalModes.DataVer = "1.00";
+        }
+
+        public static Digital Digi(string pName)
+        {
+            return Global.GlobalModes.SearchDigital(pName);
         }
 
         public static string TempDir()
@@ -26,6 +35,40 @@ namespace PLKJ_SET.Tests
             string wDir = Path.Combine(Path.GetTempPath(), "pt" + Guid.NewGuid().ToString("N").Substring(0, 6));
             Directory.CreateDirectory(wDir);
             return wDir;
+        }
+    }
+
+    /// <summary>
+    /// The feed window's grid, used as a user would: typing into a cell and pressing keys.
+    /// </summary>
+    static class Feed
+    {
+        public const int A_COL = 17;
+
+        public static FarPoint.Win.Spread.FpSpread Grid(Form pWindow)
+        {
+            return (FarPoint.Win.Spread.FpSpread)Dialogs.Find(pWindow, "grid");
+        }
+
+        public static string Text(Form pWindow, int pRow, int pCol)
+        {
+            return Grid(pWindow).ActiveSheet.Cells[pRow, pCol].Text;
+        }
+
+        public static void Type(Form pWindow, int pRow, int pCol, string pText)
+        {
+            DataGridView wView = (DataGridView)Grid(pWindow).Controls[0];
+            wView.CurrentCell = wView[pCol, pRow];
+            wView.BeginEdit(true);
+            wView.EditingControl.Text = pText;
+            wView.EndEdit();
+        }
+
+        public static void Key(Form pWindow, Keys pKeys)
+        {
+            object[] wArgs = new object[] { new Message(), pKeys };
+            typeof(FarPoint.Win.Spread.FpSpread).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Grid(pWindow), wArgs);
         }
     }
 

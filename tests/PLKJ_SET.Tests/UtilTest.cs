@@ -22,5 +22,32 @@ namespace PLKJ_SET.Tests
             Assert.Equal(pAuthor, wAuthor);
             Assert.Equal(pPassword, wPassword);
         }
+
+        [Fact]
+        public void DutyPercentIsTheOnTimeShareCutDown()
+        {
+            Assert.Equal(30, UtilFunc.GetDutyPercent(30, 70));
+            Assert.Equal(33, UtilFunc.GetDutyPercent(1, 2));
+        }
+
+        [Fact]
+        public void HalfWidthChecksFollowTheProgramsEncoding()
+        {
+            // The program's encoding is ASCII, a byte a character, so no text counts as full width.
+            Assert.False(UtilFunc.IsIncludeZenkaku("AB12"));
+            Assert.True(UtilFunc.isIncludeZenkakuRegex("Ab_12"));
+            Assert.False(UtilFunc.isIncludeZenkakuRegex("Ab-12"));
+            Assert.False(UtilFunc.isIncludeZenkakuRegex("ＡＢ"));
+        }
+
+        [Fact]
+        public void ConvertReadsHexAndSwapsBytes()
+        {
+            Assert.Equal(26, Convert.Hex2Dec("1A"));
+            Assert.Equal(-1, Convert.Hex2Dec("ZZ"));
+            Assert.Equal("012C", Convert.Dec2Hex(300));
+            Assert.Equal(0x1234, Convert.readBigEndian(0x34, 0x12));
+            Assert.Equal(0x2C01, Convert.writeCnvEndian("300"));
+        }
     }
 }
