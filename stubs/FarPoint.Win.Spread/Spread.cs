@@ -803,27 +803,36 @@ namespace FarPoint.Win.Spread.UndoRedo
 
     public delegate void UndoRedoEventHandler(object sender, UndoRedoEventArgs e);
 
-    /// <summary>One edit or paste: the cells it changed with their old and new values.</summary>
+    /// <summary>One edit or paste: the cells it changed, with their old and new values.</summary>
     public class UndoAction
     {
-        private readonly List<object[]> mChanges = new List<object[]>();
+        private class Change
+        {
+            internal SheetView Sheet;
+            internal int Row;
+            internal int Column;
+            internal object Old;
+            internal object New;
+        }
+
+        private readonly List<Change> mChanges = new List<Change>();
 
         internal int Count { get { return mChanges.Count; } }
 
         internal void Add(SheetView pSheet, int pRow, int pColumn, object pOld, object pNew)
         {
-            mChanges.Add(new object[] { pSheet, pRow, pColumn, pOld, pNew });
+            mChanges.Add(new Change { Sheet = pSheet, Row = pRow, Column = pColumn, Old = pOld, New = pNew });
         }
 
         /// <summary>Puts the old (undo) or new (redo) values back; returns the first cell.</summary>
         internal int[] Apply(bool pRedo)
         {
-            for (int i = mChanges.Count - 1; 0 <= i; i--)
+            for (int i = 0; i < mChanges.Count; i++)
             {
-                object[] wChange = mChanges[pRedo ? mChanges.Count - 1 - i : i];
-                ((SheetView)wChange[0]).Cells.Get((int)wChange[1], (int)wChange[2]).Value = wChange[pRedo ? 4 : 3];
+                Change wChange = mChanges[pRedo ? i : mChanges.Count - 1 - i];
+                wChange.Sheet.Cells.Get(wChange.Row, wChange.Column).Value = pRedo ? wChange.New : wChange.Old;
             }
-            return new int[] { (int)mChanges[0][1], (int)mChanges[0][2] };
+            return new int[] { mChanges[0].Row, mChanges[0].Column };
         }
     }
 
