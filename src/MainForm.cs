@@ -61,7 +61,6 @@ namespace PLKJ_SET
         /// </summary>
         public bool OpenFile(string pPath, int pTableNo, UsrCmp pUsrCmp)
         {
-            MessageManager wMessageManager = new MessageManager();
             int wStart = Define.ONE_TABLE_SIZE * pTableNo;
             byte[] wData = readAll(pPath, wStart + Define.ONE_TABLE_SIZE);
             if (null == wData)
@@ -72,7 +71,7 @@ namespace PLKJ_SET
             // 対応していないデータ
             if (!Global.GlobalModes.ReadDataDigitals(wData, wStart, pUsrCmp))
             {
-                wMessageManager.ShowErrorMessageBox(402, MessageType.Error, MessageButton.OKOnly);
+                new MessageManager().ShowErrorMessageBox(402, MessageType.Error, MessageButton.OKOnly);
                 return false;
             }
             Global.GlobalOkuri.ReadData(wData, wStart, pUsrCmp);

@@ -487,23 +487,27 @@ namespace FarPoint.Win.Spread
                 && wMaps.TryGetValue(OperationMode.Normal, out wMap)
                 && wMap.TryGet(keyData, out wAction))
             {
-                mView.ActionKey = keyData & Keys.KeyCode;
                 switch (wAction)
                 {
                     case SpreadActions.ClipboardCopy:
                     case SpreadActions.ClipboardCopyAsStringSkipHidden:
                         copy();
-                        return true;
+                        break;
                     case SpreadActions.ClipboardPasteAsStringSkipHidden:
                         paste();
-                        return true;
+                        break;
                     case SpreadActions.Undo:
                         UndoManager.Undo();
-                        return true;
+                        break;
                     case SpreadActions.Redo:
                         UndoManager.Redo();
-                        return true;
+                        break;
+                    default:
+                        return base.ProcessCmdKey(ref msg, keyData);
                 }
+                // Only a key whose action ran here has its key-up dropped.
+                mView.ActionKey = keyData & Keys.KeyCode;
+                return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);
         }
