@@ -79,6 +79,7 @@ namespace PLKJ_SET
             if (UsrCmp.USER == pUsrCmp)
             {
                 UtilFunc.DecodeWord(wData, wStart, out this.mAuthor, out this.mPassword);
+                this.mNonEditValue.ReadData(wData, wStart);
                 this.mNonEditValue.ReadData(pPath);
                 this.mFilePath = pPath;
                 this.mTableNo = pTableNo;

@@ -288,14 +288,11 @@ namespace PLKJ_SET
                 {
                     data = new GuideData();
                     data.ID = GUIDE.INFO;
-                    // Numbering counts only non-empty boxes, so gaps close up. If boxes 1 and 3
-                    // are filled, they are saved as SubID 1 and 2, and SetInfoData later puts them
-                    // into boxes 1 and 2.
                     data.SubID = WInfoId;
                     data.Data = txt.Text;
                     this.mDataList.Add(data);
-                    WInfoId++;
                 }
+                WInfoId++;
             }
         }
 

@@ -97,6 +97,32 @@ namespace PLKJ_SET.Tests
         }
 
         [Fact]
+        public void OpenWithoutJepKeepsTheFixedBlockOfTheOpenedTable()
+        {
+            Definitions.Load();
+            string wDir = Definitions.TempDir();
+            string wPathA = Path.Combine(wDir, "A.JTL");
+            string wPathQ = Path.Combine(wDir, "Q.JTL");
+            using (MainForm wMain = new MainForm())
+            {
+                Assert.True(wMain.SaveFile(wPathA, 0, "", ""));
+                byte[] wJep = new byte[4352];
+                wJep[5] = 0xAA;
+                File.WriteAllBytes(Path.ChangeExtension(wPathA, ".JEP"), wJep);
+                byte[] wData = File.ReadAllBytes(wPathA);
+                wData[28160 + 5] = 0x55;
+                File.WriteAllBytes(wPathQ, wData);
+
+                Assert.True(wMain.OpenFile(wPathA, 0, UsrCmp.USER));
+                var wSeen = Dialogs.Answer(() => Assert.True(wMain.OpenFile(wPathQ, 0, UsrCmp.USER)),
+                    Dialogs.On("Error", Dialogs.Press(DialogResult.OK)));
+                Assert.Equal(new[] { "Error" }, wSeen);
+                Assert.True(wMain.SaveFile(Path.Combine(wDir, "Q2.JTL"), 0, "", ""));
+            }
+            Assert.Equal(0x55, File.ReadAllBytes(Path.Combine(wDir, "Q2.JEP"))[5]);
+        }
+
+        [Fact]
         public void PasswordInLowercaseIsRefusedUntilCorrected()
         {
             InputPassAuthor wDlg = new InputPassAuthor();

@@ -8,7 +8,7 @@ namespace PLKJ_SET.Tests
     public class SampleTest
     {
         [Fact]
-        public void SavedSampleComesBackWithTheInfoGapClosed()
+        public void SavedSampleComesBackWithEachInfoInItsOwnBox()
         {
             Definitions.Load();
             string wDir = Definitions.TempDir();
@@ -39,8 +39,8 @@ namespace PLKJ_SET.Tests
                 // A file that does not exist is not shown again.
                 Assert.Equal("", Dialogs.Find(wInfo, "mTxtJTLFileName").Text);
                 Assert.Equal("COTTON 2MM", wBoxes[0].Text);
-                Assert.Equal("3000/3MM", wBoxes[1].Text);
-                Assert.Equal("", wBoxes[2].Text);
+                Assert.Equal("", wBoxes[1].Text);
+                Assert.Equal("3000/3MM", wBoxes[2].Text);
             }
         }
     }
