@@ -418,6 +418,8 @@ namespace FarPoint.Win.Spread
     public class FpSpread : Control, ISupportInitialize
     {
         private readonly GridView mView;
+        // The undo step of the edit that is ending
+        private UndoAction mEditAction;
         private readonly Dictionary<InputMapMode, Dictionary<OperationMode, InputMap>> mInputMaps =
             new Dictionary<InputMapMode, Dictionary<OperationMode, InputMap>>();
 
@@ -450,7 +452,7 @@ namespace FarPoint.Win.Spread
             mView.CellPainting += view_CellPainting;
             mView.RowPostPaint += view_RowPostPaint;
             mView.CellBeginEdit += (s, e) => { if (null != EditModeOn) EditModeOn(this, EventArgs.Empty); };
-            mView.CellEndEdit += (s, e) => { if (null != EditModeOff) EditModeOff(this, EventArgs.Empty); };
+            mView.CellEndEdit += view_CellEndEdit;
             mView.CurrentCellChanged += view_CurrentCellChanged;
             Controls.Add(mView);
         }
@@ -527,11 +529,26 @@ namespace FarPoint.Win.Spread
 
         /// <summary>
         /// The grid. The key-up of a key whose action ran is dropped, since the Mono grid
-        /// would start an edit on it.
+        /// would start an edit on it. A click, and an edit that a key ends, give the grid the
+        /// keyboard: Mono leaves it with the closed dialog or the cancelled editor.
         /// </summary>
         private class GridView : DataGridView
         {
             internal Keys ActionKey;
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                if (!IsCurrentCellInEditMode) Focus();
+                base.OnMouseDown(e);
+            }
+
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                bool wEditing = IsCurrentCellInEditMode;
+                bool wResult = base.ProcessDataGridViewKey(e);
+                if (wEditing && !IsCurrentCellInEditMode) Focus();
+                return wResult;
+            }
 
             protected override bool ProcessKeyEventArgs(ref Message m)
             {
@@ -615,10 +632,19 @@ namespace FarPoint.Win.Spread
 
         private void view_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
-            UndoAction wAction = new UndoAction();
+            mEditAction = new UndoAction();
             string wEntry = (null == e.Value || e.Value is DBNull) ? "" : e.Value.ToString();
-            setEntry(e.RowIndex, e.ColumnIndex, wEntry, wAction);
-            UndoManager.Record(wAction);
+            setEntry(e.RowIndex, e.ColumnIndex, wEntry, mEditAction);
+        }
+
+        /// <summary>An edit's undo step holds the value that the EditModeOff handlers leave.</summary>
+        private void view_CellEndEdit(object sender, DataGridViewCellEventArgs e)
+        {
+            if (null != EditModeOff) EditModeOff(this, EventArgs.Empty);
+            if (null == mEditAction) return;
+            mEditAction.Settle();
+            UndoManager.Record(mEditAction);
+            mEditAction = null;
         }
 
         private void view_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -746,12 +772,13 @@ namespace FarPoint.Win.Spread
                 wRow++;
             }
             if (wRight < 0) return;
-            UndoManager.Record(wAction);
             if (null != ClipboardPasted)
             {
                 ClipboardPasted(this, new ClipboardPastedEventArgs(
                     new CellRange(wTop, wLeft, wBottom - wTop + 1, wRight - wLeft + 1), wSheet));
             }
+            wAction.Settle();
+            UndoManager.Record(wAction);
         }
         #endregion
     }
@@ -826,6 +853,13 @@ namespace FarPoint.Win.Spread.UndoRedo
         internal void Add(SheetView pSheet, int pRow, int pColumn, object pOld, object pNew)
         {
             mChanges.Add(new Change { Sheet = pSheet, Row = pRow, Column = pColumn, Old = pOld, New = pNew });
+        }
+
+        /// <summary>Takes each cell's value now as its new value, and drops the cells left at their old one.</summary>
+        internal void Settle()
+        {
+            foreach (Change wChange in mChanges) wChange.New = wChange.Sheet.Cells.Get(wChange.Row, wChange.Column).Value;
+            mChanges.RemoveAll(c => Convert.ToString(c.Old) == Convert.ToString(c.New));
         }
 
         /// <summary>Puts the old (undo) or new (redo) values back; returns the first cell.</summary>

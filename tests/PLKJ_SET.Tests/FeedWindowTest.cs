@@ -60,6 +60,22 @@ namespace PLKJ_SET.Tests
         }
 
         [Fact]
+        public void EmptiedCellKeepsItsValueThroughUndoAndRedo()
+        {
+            OkuriPara wWnd = open();
+            Feed.Type(wWnd, 2, Feed.A_COL, "9");
+            Feed.Type(wWnd, 2, Feed.A_COL, "");
+            // The emptied entry made no undo step, so the undo takes back the 9.
+            Feed.Key(wWnd, Keys.Control | Keys.Z);
+            Assert.Equal("5", Feed.Text(wWnd, 2, Feed.A_COL));
+            Feed.Key(wWnd, Keys.Control | Keys.Y);
+            Assert.Equal("9", Feed.Text(wWnd, 2, Feed.A_COL));
+            wWnd.UpdateVariable();
+            Assert.Equal(9, Global.GlobalOkuri.GetOkuriArray(0)[2]);
+            wWnd.CloseWindowUsbRec();
+        }
+
+        [Fact]
         public void EditedRowsFilterShowsOnlyTheEditedRows()
         {
             OkuriPara wWnd = open();
