@@ -706,7 +706,7 @@ namespace FarPoint.Win.Spread
                 wValue = null;
             }
             Cell wCell = ActiveSheet.Cells.Get(pRow, pColumn);
-            pAction.Add(ActiveSheet, pRow, pColumn, wCell.Value, wValue);
+            pAction.Add(ActiveSheet, pRow, pColumn, wCell.Value);
             wCell.Value = wValue;
             return true;
         }
@@ -850,9 +850,9 @@ namespace FarPoint.Win.Spread.UndoRedo
 
         internal int Count { get { return mChanges.Count; } }
 
-        internal void Add(SheetView pSheet, int pRow, int pColumn, object pOld, object pNew)
+        internal void Add(SheetView pSheet, int pRow, int pColumn, object pOld)
         {
-            mChanges.Add(new Change { Sheet = pSheet, Row = pRow, Column = pColumn, Old = pOld, New = pNew });
+            mChanges.Add(new Change { Sheet = pSheet, Row = pRow, Column = pColumn, Old = pOld });
         }
 
         /// <summary>Takes each cell's value now as its new value, and drops the cells left at their old one.</summary>
