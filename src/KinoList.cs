@@ -75,14 +75,14 @@ namespace PLKJ_SET
           string temp = "";
           System.Windows.Forms.TreeNode tempNode;
           temp = pKinoList.kinoEnAdvice[cnt1];
-          // Text is the command name padded to 8 characters, then the English advice, e.g. "JMP"
-          // becomes "JMP     " followed by the advice. A name longer than 8 characters makes
-          // PadLeft throw. GetKinoName and GetKinoAdv later split this text at the first space.
-          tempNode = mKinoList[inout].SelectedNode.Nodes.Add(pKinoList.kinoVal[cnt1], pKinoList.kino[cnt1] + "".PadLeft(8 - pKinoList.kino[cnt1].Length) + temp);
+          // Text is the command name padded to 8 characters and a space, then the English advice,
+          // e.g. "JMP" becomes "JMP      " followed by the advice. A name longer than 8 characters
+          // makes PadLeft throw. GetKinoName and GetKinoAdv later split this text at the first space.
+          tempNode = mKinoList[inout].SelectedNode.Nodes.Add(pKinoList.kinoVal[cnt1], pKinoList.kino[cnt1] + "".PadLeft(8 - pKinoList.kino[cnt1].Length) + " " + temp);
           tempNode.NodeFont = new System.Drawing.Font("MS Gothic", 9F);
-          // Falls back to Courier New when the requested font is not installed, so the padded
-          // columns stay aligned.
-          if ("MS Gothic" != tempNode.NodeFont.OriginalFontName.ToString())
+          // Falls back to Courier New when the requested font is not installed (the font then
+          // names the family put in its place), so the padded columns stay aligned.
+          if ("MS Gothic" != tempNode.NodeFont.Name)
           {
             tempNode.NodeFont = new System.Drawing.Font("Courier New", 8.5F);
           }

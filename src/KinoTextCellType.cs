@@ -112,8 +112,8 @@ namespace PLKJ_SET
       {
         if (mDifFlg)
         {
-          // Each replacement of bs1 abandons the previous brush without disposing it; only the
-          // last one is disposed at the end.
+          // Each brush that bs1 held is disposed before it is replaced.
+          bs1.Dispose();
           bs1 = new System.Drawing.SolidBrush(System.Drawing.Color.Pink);
           g.FillRectangle(bs1, r);
           bs3.Dispose();
@@ -121,6 +121,7 @@ namespace PLKJ_SET
         }
         if (mEditFlg)
         {
+          bs1.Dispose();
           bs1 = new System.Drawing.SolidBrush(System.Drawing.Color.Red);
           g.FillRectangle(bs1, r);
           bs3.Dispose();
@@ -130,6 +131,7 @@ namespace PLKJ_SET
       //--選択画面
       else
       {
+        bs1.Dispose();
         if (mSelectFlg)
         {
           bs1 = new System.Drawing.SolidBrush(System.Drawing.Color.Aqua);
@@ -145,19 +147,25 @@ namespace PLKJ_SET
       sf.Alignment = System.Drawing.StringAlignment.Near;
       sf.LineAlignment = System.Drawing.StringAlignment.Center;
       sf.FormatFlags = System.Drawing.StringFormatFlags.NoWrap;
-      // The fonts created for drawing are not disposed.
-      g.DrawString(this.KinoName, new System.Drawing.Font("ＭＳ Ｐゴシック", 9F, System.Drawing.FontStyle.Bold), bs3, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X, r.Y, (int)r.Width, (int)r.Height), sf);
+      using (System.Drawing.Font wFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 9F, System.Drawing.FontStyle.Bold))
+      {
+        g.DrawString(this.KinoName, wFont, bs3, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X, r.Y, (int)r.Width, (int)r.Height), sf);
+      }
       //--
       //--アドバイス描画
       sf.Alignment = System.Drawing.StringAlignment.Near;
       sf.LineAlignment = System.Drawing.StringAlignment.Center;
       // Advice starts 40 pixels right of the cell edge, so a name wider than that overlaps it; its
       // rectangle keeps the full width and so extends past the cell.
-      g.DrawString(this.Advice, new System.Drawing.Font("ＭＳ Ｐゴシック", 9F), bs4, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X + 40, r.Y, (int)r.Width, (int)r.Height), sf);
+      using (System.Drawing.Font wFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 9F))
+      {
+        g.DrawString(this.Advice, wFont, bs4, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X + 40, r.Y, (int)r.Width, (int)r.Height), sf);
+      }
       //--
       bs3.Dispose();
       bs4.Dispose();
       bs1.Dispose();
+      sf.Dispose();
     }
     #endregion
   }

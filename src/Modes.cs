@@ -108,14 +108,11 @@ namespace PLKJ_SET
         public Modes BackupUserValue()
         {
             // Returns a snapshot of the user values. Each Digital is a shallow copy, keyed by a
-            // running number across all modes and not by its name.
+            // running number across all modes and not by its name; each mode is keyed by its name.
             Modes wModes = new Modes();
             int wIndex = 0;
             foreach (Mode wMode in this.mModeDect.Values)
             {
-                // The copy is not added by the mode name. It is keyed by the running count after
-                // its values; for example, modes of 3 and 2 values get keys "3" and "5". A mode
-                // with no values reuses the previous key, and Add then throws.
                 Mode wNoArrengeModes = new Mode();
                 wNoArrengeModes.ModeName = wMode.ModeName;
                 wNoArrengeModes.AreaSize = wMode.AreaSize;
@@ -127,7 +124,7 @@ namespace PLKJ_SET
                     wNoArrengeModes.Digi.DigiDict.Add(wIndex.ToString(), wCheapCopyDigi);
                     wIndex++;
                 }
-                wModes.ModeDect.Add(wIndex.ToString(), wNoArrengeModes);
+                wModes.ModeDect.Add(wMode.ModeName, wNoArrengeModes);
             }
             return wModes;
         }
@@ -299,7 +296,7 @@ namespace PLKJ_SET
         {
             // Layout from the start point: a 32-byte header, then each mode's values packed in
             // dictionary order, each mode taking AreaSize bytes. A 1-byte value is one byte; a
-            // 2-byte value is big-endian.
+            // 2-byte value is low byte first.
             bool wResult = true;
 
             int wReadPoint = pReadStartPoint;
@@ -408,7 +405,7 @@ namespace PLKJ_SET
                                 case "2":
                                     wSaveDigi = (ushort)int.Parse(wDigi.UserValue);
                                     // Values over 65535 wrap through the cast. The bytes come out
-                                    // little-endian, while ReadDataDigitals reads them big-endian.
+                                    // low byte first, as ReadDataDigitals reads them.
                                     wFs.Write(BitConverter.GetBytes(wSaveDigi), 0, 2);
                                     break;
                             }

@@ -3,7 +3,8 @@ using System.Windows.Forms;
 namespace PLKJ_SET
 {
     /// <summary>
-    /// A text box that rejects Ctrl+V and shows no context menu, so nothing can be pasted in.
+    /// A text box that rejects Ctrl+V and Shift+Insert and shows no context menu, so nothing can
+    /// be pasted in.
     /// </summary>
     class MyTextBox : TextBox
     {
@@ -12,7 +13,8 @@ namespace PLKJ_SET
 
         protected override bool ProcessCmdKey(ref Message m, Keys keyData)
         {
-            if ((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.V)
+            if ((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.V
+                || (keyData & Keys.Shift) == Keys.Shift && (keyData & Keys.KeyCode) == Keys.Insert)
             {
                 return true;
             }

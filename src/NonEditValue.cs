@@ -81,9 +81,8 @@ namespace PLKJ_SET
 
             try
             {
-                // OpenOrCreate does not truncate the file, so bytes past mData.Length in a longer
-                // existing file remain.
-                using (FileStream wFs = File.Open(saveEvaFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                // Create truncates an existing file, so it holds exactly the block.
+                using (FileStream wFs = File.Open(saveEvaFilePath, FileMode.Create, FileAccess.ReadWrite))
                 {
                     wFs.Write(mData, 0, mData.Length);
                 }

@@ -312,14 +312,27 @@ namespace PLKJ_SET
             this.mRefTextInfo6.Text = this.mTxtInfo[5].Text;
 
             //イメージ画像プレビュー
+            // The image shown before is disposed once it has been replaced.
+            Image wOldImage = this.mImagePic.Image;
             if (File.Exists(this.mTxtImageFileName.Text))
             {
                 // FileShare.ReadWrite lets the image be opened even while another process has it
-                // open for writing.
-                FileStream stream = new FileStream(this.mTxtImageFileName.Text, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-                this.mImagePic.Image = Image.FromStream(stream);
+                // open for writing. The picture is copied, so the file is closed at once.
+                try
+                {
+                    using (FileStream stream = new FileStream(this.mTxtImageFileName.Text, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                    using (Image wImage = Image.FromStream(stream))
+                    {
+                        this.mImagePic.Image = new Bitmap(wImage);
+                    }
+                }
+                catch (ArgumentException)
+                {
+                    // 画像として読めないファイル
+                    this.mImagePic.Image = null;
+                    new MessageManager().ShowErrorMessageBox(424, "\r\nErrorFile:" + Path.GetFileName(this.mTxtImageFileName.Text), MessageType.Error, MessageButton.OKOnly);
+                }
                 this.mImagePic.SizeMode = PictureBoxSizeMode.StretchImage;
-                stream.Close();
             }
             else
             {
@@ -328,14 +341,21 @@ namespace PLKJ_SET
                 g.FillRectangle(Brushes.White, 0, 0, viewBmp.Width, viewBmp.Height);
                 // The rectangle uses Width - 1 and Height - 1 so the 1-pixel right and bottom
                 // edges fall inside the bitmap.
-                g.DrawRectangle(new Pen(Color.Black, 1), 0, 0, viewBmp.Width - 1, viewBmp.Height - 1);
-                g.DrawString("No Image", new Font("MSゴシック", 20, FontStyle.Bold), new SolidBrush(System.Drawing.Color.Black), 80, 70);
+                g.DrawRectangle(Pens.Black, 0, 0, viewBmp.Width - 1, viewBmp.Height - 1);
+                using (Font wFont = new Font("MSゴシック", 20, FontStyle.Bold))
+                {
+                    g.DrawString("No Image", wFont, Brushes.Black, 80, 70);
+                }
                 // The PictureBox gets a clone, so viewBmp can be disposed below without blanking
                 // the shown image.
                 this.mImagePic.Image = (Bitmap)viewBmp.Clone();
 
                 g.Dispose();
                 viewBmp.Dispose();
+            }
+            if (null != wOldImage)
+            {
+                wOldImage.Dispose();
             }
         }
 

@@ -36,15 +36,21 @@ namespace PLKJ_SET
             // duration of serialization and is restored below.
             Environment.CurrentDirectory = Application.StartupPath;
 
-            //Xmlファイルへシリアル化
-            Type type = pDataSource.GetType();
-            XmlSerializer serializer = new XmlSerializer(type);
-            // FileMode.Create overwrites an existing file.
-            FileStream fs = new FileStream(pFileName, FileMode.Create, FileAccess.Write);
-            serializer.Serialize(fs, pDataSource);
-            fs.Close();
-
-            Environment.CurrentDirectory = curDir;
+            try
+            {
+                //Xmlファイルへシリアル化
+                Type type = pDataSource.GetType();
+                XmlSerializer serializer = new XmlSerializer(type);
+                // FileMode.Create overwrites an existing file.
+                using (FileStream fs = new FileStream(pFileName, FileMode.Create, FileAccess.Write))
+                {
+                    serializer.Serialize(fs, pDataSource);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = curDir;
+            }
         }
         
         /// <summary>
@@ -66,9 +72,10 @@ namespace PLKJ_SET
             //デシリアライズ
             try
             {
-                FileStream fs = new FileStream(pFileName, FileMode.Open, FileAccess.Read);
-                pTargetObject = serializer.Deserialize(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(pFileName, FileMode.Open, FileAccess.Read))
+                {
+                    pTargetObject = serializer.Deserialize(fs);
+                }
             }
             catch (Exception)
             {

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Windows.Forms;
 using PLKJ_SET.Constant;
 using Xunit;
@@ -22,6 +23,21 @@ namespace PLKJ_SET.Tests
             Assert.Equal(100, wList.GetMax(InOut.Output, "CNT2"));
             Assert.Equal(0, wList.GetMin(InOut.Output, "START"));
             Assert.Equal(65000, wList.GetMax(InOut.Output, "START"));
+        }
+
+        [Fact]
+        public void UnreadableCatalogueKeepsTheDefaultAndLeavesTheFileClosed()
+        {
+            XmlManager wXml = new XmlManager();
+            string wPath = wXml.GetPathXmlData() + "bad.prm";
+            File.WriteAllText(wPath, "<OutKino>");
+            object wKino = new OutKino();
+            object wDefault = wKino;
+            wXml.ReadXmlData(ref wKino, "bad.prm");
+
+            Assert.Same(wDefault, wKino);
+            wXml.WriteToXmlData(new OutKino(), "bad.prm");
+            File.Delete(wPath);
         }
 
         [Fact]

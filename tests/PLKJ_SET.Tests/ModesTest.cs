@@ -55,6 +55,25 @@ namespace PLKJ_SET.Tests
             Assert.Equal("4", Definitions.Digi("MTXY").UserValue);
         }
 
+        [Fact]
+        public void BackupKeepsAModeWithNoValuesAndRestoresTheValues()
+        {
+            Definitions.Load();
+            Definitions.Digi("MTSP").UserValue = "1234";
+            Global.GlobalModes.ModeDect.Add("Empty", new Mode { ModeName = "Empty", AreaSize = "0", DispFlag = "0" });
+            try
+            {
+                Modes wBackup = Global.GlobalModes.BackupUserValue();
+                Definitions.Digi("MTSP").UserValue = "9";
+                Global.GlobalModes.RestoreUserValue(wBackup);
+                Assert.Equal("1234", Definitions.Digi("MTSP").UserValue);
+            }
+            finally
+            {
+                Global.GlobalModes.ModeDect.Remove("Empty");
+            }
+        }
+
         [Theory]
         [InlineData("F00J", "1.00")]
         [InlineData("TEST", "123A-1234")]

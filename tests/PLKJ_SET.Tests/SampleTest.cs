@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +42,34 @@ namespace PLKJ_SET.Tests
                 Assert.Equal("COTTON 2MM", wBoxes[0].Text);
                 Assert.Equal("", wBoxes[1].Text);
                 Assert.Equal("3000/3MM", wBoxes[2].Text);
+            }
+        }
+
+        [Fact]
+        public void InfoBoxTakesNoPasteByShiftInsert()
+        {
+            Clipboard.SetText("PASTE*1");
+            MyTextBox wBox = new MyTextBox();
+            object[] wArgs = new object[] { new Message(), Keys.Shift | Keys.Insert };
+            bool wTaken = (bool)typeof(MyTextBox).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(wBox, wArgs);
+
+            // The key is taken here, so the box never pastes it.
+            Assert.True(wTaken);
+            Assert.Equal("", wBox.Text);
+        }
+
+        [Fact]
+        public void UnreadableImageGivesError424AndLeavesTheFileClosed()
+        {
+            string wImage = Path.Combine(Definitions.TempDir(), "bad.BMP");
+            File.WriteAllText(wImage, "not an image");
+            using (SampleInfoEdit wInfo = new SampleInfoEdit())
+            {
+                Dialogs.Find(wInfo, "mTxtImageFileName").Text = wImage;
+                var wSeen = Dialogs.Answer(wInfo.PreviewUpdate, Dialogs.On("Error", Dialogs.Press(DialogResult.OK)));
+
+                Assert.Equal(new[] { "Error" }, wSeen);
+                File.Open(wImage, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
             }
         }
     }
