@@ -58,7 +58,7 @@ namespace PLKJ_SET
     }
     #endregion
     //
-    #region iret
+    #region カテゴリ作成
     private int create(Constant.InOut pInOut, Kino pKinoList)
     {
       int iret = 0;
@@ -191,8 +191,7 @@ namespace PLKJ_SET
       {
         foreach(System.Windows.Forms.TreeNode node2 in node1.Nodes)
         {
-          string test = node2.Name;
-          if (test == pKey)
+          if (node2.Name == pKey)
           {
             // Command value is category value shifted left 16 plus the command tag; e.g. category
             // "1" and command "05" give 0x10005.
@@ -340,8 +339,8 @@ namespace PLKJ_SET
     private string mGroupVal;
     private List<string> mKino;
     private List<string> mKinoVal;
-    private List<string> mJaAdvaice;
-    private List<string> mEnAdvaice;
+    private List<string> mJaAdvice;
+    private List<string> mEnAdvice;
     private List<string> mMin;
     private List<string> mMax;
 
@@ -349,8 +348,8 @@ namespace PLKJ_SET
     public string groupVal { get { return mGroupVal; } set { mGroupVal = value; } }
     public List<string> kino { get { return mKino; } set { mKino = value; } }
     public List<string> kinoVal { get { return mKinoVal; } set { mKinoVal = value; } }
-    public List<string> kinoJaAdvice { get { return mJaAdvaice; } set { mJaAdvaice = value; } }
-    public List<string> kinoEnAdvice { get { return mEnAdvaice; } set { mEnAdvaice = value; } }
+    public List<string> kinoJaAdvice { get { return mJaAdvice; } set { mJaAdvice = value; } }
+    public List<string> kinoEnAdvice { get { return mEnAdvice; } set { mEnAdvice = value; } }
     public List<string> kinoMin { get { return mMin; } set { mMin = value; } }
     public List<string> kinoMax { get { return mMax; } set { mMax = value; } }
   }

@@ -149,7 +149,7 @@ namespace PLKJ_SET
       sf.FormatFlags = System.Drawing.StringFormatFlags.NoWrap;
       using (System.Drawing.Font wFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 9F, System.Drawing.FontStyle.Bold))
       {
-        g.DrawString(this.KinoName, wFont, bs3, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X, r.Y, (int)r.Width, (int)r.Height), sf);
+        g.DrawString(this.KinoName, wFont, bs3, new System.Drawing.Rectangle(r.X, r.Y, r.Width, r.Height), sf);
       }
       //--
       //--アドバイス描画
@@ -159,7 +159,7 @@ namespace PLKJ_SET
       // rectangle keeps the full width and so extends past the cell.
       using (System.Drawing.Font wFont = new System.Drawing.Font("ＭＳ Ｐゴシック", 9F))
       {
-        g.DrawString(this.Advice, wFont, bs4, (System.Drawing.RectangleF)new System.Drawing.Rectangle(r.X + 40, r.Y, (int)r.Width, (int)r.Height), sf);
+        g.DrawString(this.Advice, wFont, bs4, new System.Drawing.Rectangle(r.X + 40, r.Y, r.Width, r.Height), sf);
       }
       //--
       bs3.Dispose();

@@ -48,7 +48,7 @@ namespace PLKJ_SET
             }
             return Global.GlobalModes.ReadModeFile()
                 && Global.GlobalModes.ReadDigiFile()
-                && Global.GlobalModes.ReadChoiceDescile()
+                && Global.GlobalModes.ReadChoiceDescFile()
                 && Global.GlobalModes.ReadDispOrder();
         }
 
@@ -87,7 +87,7 @@ namespace PLKJ_SET
                 foreach (OkuriPara wWnd in this.mFeedWindows)
                 {
                     wWnd.Initialize();
-                    wWnd.SaveUpdateVaruable();
+                    wWnd.SaveUpdateVariable();
                 }
             }
             else
@@ -146,7 +146,7 @@ namespace PLKJ_SET
             }
             foreach (OkuriPara wWnd in this.mFeedWindows)
             {
-                wWnd.SaveUpdateVaruable();
+                wWnd.SaveUpdateVariable();
             }
             this.mFilePath = pPath;
             this.mTableNo = pTableNo;
@@ -355,7 +355,7 @@ namespace PLKJ_SET
             SelectKino wDlg = new SelectKino(InOut.Input == pInOut ? InOut.Output : InOut.Input);
             if (0 <= this.mKinoValue[(int)pInOut])
             {
-                wDlg.SetSlectIndex(this.mKinoValue[(int)pInOut]);
+                wDlg.SetSelectIndex(this.mKinoValue[(int)pInOut]);
             }
             // The choice is read as the dialog closes: under Mono its tree forgets the selected
             // node when the closed dialog's handle is destroyed.

@@ -19,10 +19,10 @@ namespace PLKJ_SET
         // メンバ変数
         //=====================================================================
         // モードディクショナリ
-        private Dictionary<string, Mode> mModeDect;
+        private Dictionary<string, Mode> mModeDict;
         
         // 表示順ディクショナリ
-        private Dictionary<string, string> mDispOrderDect;
+        private Dictionary<string, string> mDispOrderDict;
 
         // モデル名
         private string mModelName;
@@ -53,19 +53,19 @@ namespace PLKJ_SET
         //---------------------------------------------------------------------
         // プロパティ
         //---------------------------------------------------------------------
-        public Dictionary<string, Mode> ModeDect
+        public Dictionary<string, Mode> ModeDict
         {
-            get { return mModeDect; }
-            set { this.mModeDect = value; }
+            get { return mModeDict; }
+            set { this.mModeDict = value; }
         }
 
         /// <summary>
         /// Read only; entries are added only by ReadDispOrder, so a second read of the same file
         /// throws on duplicate keys.
         /// </summary>
-        public Dictionary<string, string> DispOrderDect
+        public Dictionary<string, string> DispOrderDict
         {
-            get { return mDispOrderDect; }
+            get { return mDispOrderDict; }
         }
 
         // 比較モデル名
@@ -90,10 +90,10 @@ namespace PLKJ_SET
         public Modes()
         {
             // modes情報の作成
-            mModeDect = new Dictionary<string, Mode>();
+            mModeDict = new Dictionary<string, Mode>();
             // Model and version start empty so that the getters, which call Replace, never see
             // null before a header has been read.
-            mDispOrderDect = new Dictionary<string, string>();
+            mDispOrderDict = new Dictionary<string, string>();
 
             // バージョン初期状態
             mModelName = "";
@@ -111,20 +111,20 @@ namespace PLKJ_SET
             // running number across all modes and not by its name; each mode is keyed by its name.
             Modes wModes = new Modes();
             int wIndex = 0;
-            foreach (Mode wMode in this.mModeDect.Values)
+            foreach (Mode wMode in this.mModeDict.Values)
             {
-                Mode wNoArrengeModes = new Mode();
-                wNoArrengeModes.ModeName = wMode.ModeName;
-                wNoArrengeModes.AreaSize = wMode.AreaSize;
-                wNoArrengeModes.DispFlag = wMode.DispFlag;
+                Mode wBackupMode = new Mode();
+                wBackupMode.ModeName = wMode.ModeName;
+                wBackupMode.AreaSize = wMode.AreaSize;
+                wBackupMode.DispFlag = wMode.DispFlag;
 
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
-                    Digital wCheapCopyDigi = wDigi.ShallowCopy();
-                    wNoArrengeModes.Digi.DigiDict.Add(wIndex.ToString(), wCheapCopyDigi);
+                    Digital wShallowCopyDigi = wDigi.ShallowCopy();
+                    wBackupMode.Digi.DigiDict.Add(wIndex.ToString(), wShallowCopyDigi);
                     wIndex++;
                 }
-                wModes.ModeDect.Add(wMode.ModeName, wNoArrengeModes);
+                wModes.ModeDict.Add(wMode.ModeName, wBackupMode);
             }
             return wModes;
         }
@@ -136,7 +136,7 @@ namespace PLKJ_SET
         {
             // Matches values to the backup by DigitalName, so the backup keys do not matter here.
             // A name missing from the backup gives null, and reading it throws.
-            foreach (Mode wMode in this.mModeDect.Values)
+            foreach (Mode wMode in this.mModeDict.Values)
             {
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
@@ -203,7 +203,7 @@ namespace PLKJ_SET
                     {
                         string wLine = wSr.ReadLine();
                         wAddDatas = wLine.Split('\t');
-                        wMode = mModeDect[wAddDatas[0]];
+                        wMode = mModeDict[wAddDatas[0]];
                         wMode.Digi.Add(wAddDatas[1], wAddDatas[2], wAddDatas[3], wAddDatas[4], wAddDatas[5], 
                                         wAddDatas[6], wAddDatas[7].Replace("<RETURN>","\r\n"), wAddDatas[8], wAddDatas[9], wAddDatas[10], wAddDatas[11]);
                     }
@@ -221,7 +221,7 @@ namespace PLKJ_SET
         //---------------------------------------------------------------------
         // ファイルの読み込み(選択記述ファイル)
         //---------------------------------------------------------------------
-        public bool ReadChoiceDescile()
+        public bool ReadChoiceDescFile()
         {
             // Needs the modes and values loaded first. Each line adds one choice to a value, and
             // the on/off flag is set again by every line for that value, so the last line wins.
@@ -240,7 +240,7 @@ namespace PLKJ_SET
                     {
                         string wLine = wSr.ReadLine();
                         wAddDatas = wLine.Split('\t');
-                        wMode = mModeDect[wAddDatas[0]];
+                        wMode = mModeDict[wAddDatas[0]];
                         wMode.Digi.DigiDict[wAddDatas[1]].Selections.Add(wAddDatas[2], int.Parse(wAddDatas[3]));
                         wMode.Digi.DigiDict[wAddDatas[1]].SelectOnOf = bool.Parse(wAddDatas[4]);
                     }
@@ -276,7 +276,7 @@ namespace PLKJ_SET
                     {
                         string wLine = wSr.ReadLine();
                         wAddDatas = wLine.Split('\t');
-                        mDispOrderDect.Add(wAddDatas[0], wAddDatas[1]);
+                        mDispOrderDict.Add(wAddDatas[0], wAddDatas[1]);
                     }
                 }
             }
@@ -318,7 +318,7 @@ namespace PLKJ_SET
                 wOffset = 32;
                 wReadPoint += 32;
 
-                foreach (Mode wMode in this.mModeDect.Values)
+                foreach (Mode wMode in this.mModeDict.Values)
                 {
                     foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                     {
@@ -331,7 +331,7 @@ namespace PLKJ_SET
                                 wReadPoint += 1;
                                 break;
                             case "2":
-                                wOutString = Util.Convert.readBigEndian(
+                                wOutString = Util.Convert.readLittleEndian(
                                                 pDataBuf[wReadPoint],
                                                 pDataBuf[wReadPoint + 1]
                                             ).ToString();
@@ -389,7 +389,7 @@ namespace PLKJ_SET
                     // 保存データ
                     wFs.Position = wWriteFilePos;
 
-                    foreach (Mode wMode in this.mModeDect.Values)
+                    foreach (Mode wMode in this.mModeDict.Values)
                     {
                         foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                         {
@@ -456,7 +456,7 @@ namespace PLKJ_SET
                 // 保存データ
                 wFs.Position = wWriteFilePos;
 
-                foreach (Mode wMode in this.mModeDect.Values)
+                foreach (Mode wMode in this.mModeDict.Values)
                 {
                     foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                     {
@@ -493,7 +493,7 @@ namespace PLKJ_SET
             bool wFindFlag = false;
             // Searches the global modes, not this instance, so calls made on a backup still look
             // in the global data. Returns null when the name is absent.
-            foreach (Mode wMode in Global.GlobalModes.ModeDect.Values)
+            foreach (Mode wMode in Global.GlobalModes.ModeDict.Values)
             {
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
@@ -521,7 +521,7 @@ namespace PLKJ_SET
             // comes back if there is none.
             Digital wResult = null;
             bool wFindFlag = false;
-            foreach (Mode wMode in pModes.ModeDect.Values)
+            foreach (Mode wMode in pModes.ModeDict.Values)
             {
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
@@ -669,17 +669,16 @@ namespace PLKJ_SET
             wMode.AreaSize = pModeAreaSize;
             wMode.DispFlag = pModeDispFlag;
             // A duplicate mode name throws here, which stops ReadModeFile.
-            mModeDect.Add(pModeName, wMode);
-            wMode = null;
+            mModeDict.Add(pModeName, wMode);
         }
 
         //---------------------------------------------------------------------
         // 指定された名称のユーザ値を取得
         //---------------------------------------------------------------------
-        private string parseSpeed(string pDigiName)
+        private string getUserValue(string pDigiName)
         {
             // 読み込んだデータのユーザ値を使用する。
-            foreach (Mode wMode in mModeDect.Values)
+            foreach (Mode wMode in mModeDict.Values)
             {
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
@@ -699,7 +698,7 @@ namespace PLKJ_SET
         //---------------------------------------------------------------------
         private void updateMinMax()
         {
-            foreach (Mode wMode in mModeDect.Values)
+            foreach (Mode wMode in mModeDict.Values)
             {
                 foreach (Digital wDigi in wMode.Digi.DigiDict.Values)
                 {
@@ -710,11 +709,11 @@ namespace PLKJ_SET
                     {
                         // MINの更新
                         if ("" != wDigi.MinString)
-                            wDigi.Min = parseSpeed(wDigi.MinString);
+                            wDigi.Min = getUserValue(wDigi.MinString);
 
                         // MAXの更新
                         if ("" != wDigi.MaxString)
-                            wDigi.Max = parseSpeed(wDigi.MaxString);
+                            wDigi.Max = getUserValue(wDigi.MaxString);
                     }
                 }
             }

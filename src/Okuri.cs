@@ -207,7 +207,7 @@ namespace PLKJ_SET
             {
                 for (int j = 0; j < mOkuriUsrValue[i].Length; j++)
                 {
-                    value = Util.Convert.readBigEndian(
+                    value = Util.Convert.readLittleEndian(
                                      pDataBuf[wReadPoint], 
                                      pDataBuf[wReadPoint + 1]
                             );

@@ -64,7 +64,7 @@ namespace PLKJ_SET
         /// <summary>
         /// 行列のIndexと値情報管理するオブジェクト
         /// </summary>
-        private Dictionary<string, bool> mChangedDect;
+        private Dictionary<string, bool> mChangedDict;
 
         /// <summary>
         /// 奇数列目の背景色
@@ -84,11 +84,11 @@ namespace PLKJ_SET
         /// <summary>
         /// 以前の行の位置
         /// </summary>
-        private int mBeforRowIndex;
+        private int mBeforeRowIndex;
         /// <summary>
         /// 以前の列の位置
         /// </summary>
-        private int mBeforColIndex;
+        private int mBeforeColIndex;
         /// <summary>
         /// バックアップした縫い情報
         /// </summary>
@@ -104,11 +104,11 @@ namespace PLKJ_SET
         /// </summary>
         public OkuriPara()
         {
-            // setContorlText writes labels onto the designer-created columns, so it must run after
+            // setControlText writes labels onto the designer-created columns, so it must run after
             // InitializeComponent.
             InitializeComponent();
             // コントロールにテキストを設定
-            setContorlText();
+            setControlText();
 
             // 奇数列と偶数列の背景色定義
             mEvenColColor = grid.ActiveSheet.Columns[B_COL].BackColor;
@@ -164,7 +164,7 @@ namespace PLKJ_SET
         public void Initialize()
         {
             //変更フラグ管理のオブジェクトの初期化
-            mChangedDect = new Dictionary<string, bool>();
+            mChangedDict = new Dictionary<string, bool>();
             // タイトル
             this.Text = Resources.T_Title_FeedParameter;
 
@@ -238,7 +238,7 @@ namespace PLKJ_SET
         /// <summary>
         /// 縫い情報との差異表示を更新する
         /// </summary>
-        public void SaveUpdateVaruable()
+        public void SaveUpdateVariable()
         {
             // 列数分繰り返す
             for (int col = getColIndex(A_COL); col <= getColIndex(P_COL); col++)
@@ -312,7 +312,7 @@ namespace PLKJ_SET
             //全体の変更を見る変数
             bool bRet = false;
             //Valueのみ取得し検索
-            foreach (bool IsChanged in mChangedDect.Values)
+            foreach (bool IsChanged in mChangedDict.Values)
             {
                 //変更されたものがあったらtrueを代入
                 if (IsChanged)
@@ -330,13 +330,13 @@ namespace PLKJ_SET
         /// </summary>
         public void ClearChangeData() {
             //変更一覧をクリアする
-            mChangedDect.Clear();
+            mChangedDict.Clear();
         }
 
         /// <summary>
         /// 各部に共通のコントロールにテキストを埋める
         /// </summary>
-        private void setContorlText() {
+        private void setControlText() {
             // Compare and edit columns share label resources, so each compare column reads the
             // same as the column it mirrors.
             grid.ActiveSheet.Columns[CMP_A_COL].Label = Resources.T_Col_A;
@@ -638,7 +638,7 @@ namespace PLKJ_SET
         /// <param name="sender">送信者</param>
         /// <param name="e">イベントの引数</param>
         private void OkuriPara_FormClosing(object sender, FormClosingEventArgs e) {
-            // IsChanged reads mChangedDect, which exists only after Initialize has run.
+            // IsChanged reads mChangedDict, which exists only after Initialize has run.
             MessageManager messageManager = new MessageManager();
             DialogResult result;
             bool IsSaveOk = false;
@@ -716,18 +716,18 @@ namespace PLKJ_SET
             mCellName = pRowIndex + "," + pColIndex;
 
             // Keyが存在しなかった場合、追加する
-            if (!mChangedDect.ContainsKey(mCellName)) {
-                mChangedDect.Add(mCellName, false);
+            if (!mChangedDict.ContainsKey(mCellName)) {
+                mChangedDict.Add(mCellName, false);
             }
 
             // The flag is overwritten rather than only added, so a reverted cell clears it and
             // IsChanged reflects current differences, not past edits.
-            mChangedDect[mCellName] = IsChange;
+            mChangedDict[mCellName] = IsChange;
 
-            if (mChangedDect[mCellName])
+            if (mChangedDict[mCellName])
             {
                 // Red is the edited-cell flag, not only a color. checkDifRow never paints over it,
-                // and the edited-rows filter finds rows by it. It matches mChangedDect only while
+                // and the edited-rows filter finds rows by it. It matches mChangedDict only while
                 // this method is the one that sets it.
                 grid.ActiveSheet.Cells[pRowIndex, pColIndex].BackColor = Color.Red;
             }
@@ -763,10 +763,10 @@ namespace PLKJ_SET
             // ToString throw here.
             nomCol = grid.ActiveSheet.ColumnHeader.Columns[e.Column].Tag.ToString();
 
-            if (mBeforRowIndex != e.Row || mBeforColIndex != e.Column)
+            if (mBeforeRowIndex != e.Row || mBeforeColIndex != e.Column)
             {
                 // A列以降は、1つ前に確認したセルの色を変更
-                grid.ActiveSheet.Cells[mBeforRowIndex, mBeforColIndex].BackColor = Color.PeachPuff;
+                grid.ActiveSheet.Cells[mBeforeRowIndex, mBeforeColIndex].BackColor = Color.PeachPuff;
             }
 
             // A列以降のセルを押された時
@@ -778,10 +778,10 @@ namespace PLKJ_SET
                 grid.ActiveSheet.Cells[e.Row, getColIndex(beforeCmpCol)].BackColor = Color.Aqua;
                 
                 // 保存用セルインデックスを更新する
-                mBeforRowIndex = e.Row;
+                mBeforeRowIndex = e.Row;
                 // The compare column is saved rather than the entered one, so the next entry
                 // clears the Aqua highlight from the cell that has it.
-                mBeforColIndex = getColIndex(beforeCmpCol);
+                mBeforeColIndex = getColIndex(beforeCmpCol);
             }
 
         }

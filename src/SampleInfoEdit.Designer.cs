@@ -230,7 +230,7 @@ namespace PLKJ_SET
             this.mBtnJST2.TabIndex = 2;
             this.mBtnJST2.Text = "指定";
             this.mBtnJST2.UseVisualStyleBackColor = true;
-            this.mBtnJST2.Click += new System.EventHandler(this.mBtnSetJ2ST_Click);
+            this.mBtnJST2.Click += new System.EventHandler(this.mBtnSetJST2_Click);
             // 
             // mBtnSetJST1
             // 

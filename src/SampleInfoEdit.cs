@@ -536,7 +536,7 @@ namespace PLKJ_SET
         /// </summary>
         /// <param name="sender">Objectクラス</param>
         /// <param name="e">EventArgsクラス</param>
-        private void mBtnSetJ2ST_Click(object sender, EventArgs e)
+        private void mBtnSetJST2_Click(object sender, EventArgs e)
         {
             this.mOpnFileDlg.Filter = "JST file(*.JST)|*.JST";
             this.mOpnFileDlg.FileName = "";

@@ -45,8 +45,7 @@ namespace PLKJ_SET
         /// </summary>
         public int GetCategoryVal()
         {
-            int num = PLKJ_SET.Util.Convert.Hex2Dec(this.mKinoTree.SelectedNode.Parent.Tag.ToString());
-            return num << 16;
+            return PLKJ_SET.Util.Convert.Hex2Dec(this.mKinoTree.SelectedNode.Parent.Tag.ToString()) << 16;
         }
 
         public int GetKinoVal()
@@ -63,7 +62,7 @@ namespace PLKJ_SET
         /// If the name is not found, searchSelect returns NG and the current selection stays as it
         /// was.
         /// </summary>
-        public void SetSlectIndex(int pSelIndex)
+        public void SetSelectIndex(int pSelIndex)
         {
             this.searchSelect(KinoList.GetInstance().GetKinoName(this.mInOut, pSelIndex));
         }
@@ -87,29 +86,28 @@ namespace PLKJ_SET
         /// </summary>
         private void load(object sender, EventArgs e)
         {
-            int num = this.Height;
-            int num2 = this.Width;
-            int num3 = this.Left;
-            int num4 = this.Top;
+            int height = this.Height;
+            int width = this.Width;
+            int left = this.Left;
+            int top = this.Top;
             try
             {
-                num = int.Parse(Registry.Read(this.mInOut + "_Height"));
-                num2 = int.Parse(Registry.Read(this.mInOut + "_Width"));
-                num3 = int.Parse(Registry.Read(this.mInOut + "_Left"));
-                num4 = int.Parse(Registry.Read(this.mInOut + "_Top"));
+                height = int.Parse(Registry.Read(this.mInOut + "_Height"));
+                width = int.Parse(Registry.Read(this.mInOut + "_Width"));
+                left = int.Parse(Registry.Read(this.mInOut + "_Left"));
+                top = int.Parse(Registry.Read(this.mInOut + "_Top"));
             }
             catch (Exception)
             {
             }
-            this.Size = new Size(num2, num);
-            this.Location = new Point(num3, num4);
+            this.Size = new Size(width, height);
+            this.Location = new Point(left, top);
         }
 
         private void menu_Click(object sender, EventArgs e)
         {
-            ToolStripButton toolStripButton = (ToolStripButton)sender;
             // Search first so the expand/collapse toggle applies to the node just matched.
-            this.searchSelect(toolStripButton.Text);
+            this.searchSelect(((ToolStripButton)sender).Text);
             if (this.mKinoTree.SelectedNode.IsExpanded)
             {
                 this.mKinoTree.SelectedNode.Collapse();
@@ -131,7 +129,7 @@ namespace PLKJ_SET
             {
                 InputBox inputBox = new InputBox();
                 inputBox.IsPassWord = false;
-                inputBox.Initialize(PLKJ_SET.Properties.Resources.T_Title_Search, PLKJ_SET.Properties.Resources.T_Lbl_InputDigital, "", searchSel);
+                inputBox.Initialize(Resources.T_Title_Search, Resources.T_Lbl_InputDigital, "", searchSel);
                 if (DialogResult.OK != inputBox.ShowDialog())
                 {
                     break;
@@ -153,7 +151,6 @@ namespace PLKJ_SET
             {
                 return;
             }
-            TreeNode nodeAt = this.mKinoTree.GetNodeAt(e.X, e.Y);
         }
 
         private void node_DblClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -236,17 +233,16 @@ namespace PLKJ_SET
 
         private void setControlText()
         {
-            this.Text = PLKJ_SET.Properties.Resources.T_Title_SelectKino;
-            this.mBtnSearch.Text = PLKJ_SET.Properties.Resources.T_Title_Search;
-            this.mBtnSelect.Text = PLKJ_SET.Properties.Resources.T_Select;
-            this.mBtnCancel.Text = PLKJ_SET.Properties.Resources.T_Cancel;
+            this.Text = Resources.T_Title_SelectKino;
+            this.mBtnSearch.Text = Resources.T_Title_Search;
+            this.mBtnSelect.Text = Resources.T_Select;
+            this.mBtnCancel.Text = Resources.T_Cancel;
         }
 
         private void setKinoTree(Constant.InOut pInOut)
         {
-            foreach (object obj in KinoList.GetInstance().GetKinoList(pInOut).Nodes)
+            foreach (TreeNode treeNode in KinoList.GetInstance().GetKinoList(pInOut).Nodes)
             {
-                TreeNode treeNode = (TreeNode)obj;
                 // Input takes the "OUT_S" root and Output takes the "IN" root. The node is cloned
                 // so the shared KinoList tree is left untouched.
                 if ((pInOut == Constant.InOut.Input && treeNode.Text == "OUT_S") || (pInOut == Constant.InOut.Output && treeNode.Text == "IN"))
@@ -255,31 +251,29 @@ namespace PLKJ_SET
                     this.mKinoTree.ExpandAll();
                     // Only the shown Text changes. Name stays as it was, so searchSelect still
                     // matches this root.
-                    this.mKinoTree.Nodes[0].Text = PLKJ_SET.Properties.Resources.T_Lbl_Func;
+                    this.mKinoTree.Nodes[0].Text = Resources.T_Lbl_Func;
                 }
             }
         }
 
-        private Constant.Result searchSelect(string pSeaName)
+        private Constant.Result searchSelect(string pSearchName)
         {
             Constant.Result result = Constant.Result.NG;
             // ToUpper turns θ into Θ, so it is mapped back; otherwise names spelled with θ would
             // never match.
-            pSeaName = pSeaName.ToUpper().Replace("Θ", "θ");
-            foreach (object obj in this.mKinoTree.Nodes)
+            pSearchName = pSearchName.ToUpper().Replace("Θ", "θ");
+            foreach (TreeNode treeNode in this.mKinoTree.Nodes)
             {
-                TreeNode treeNode = (TreeNode)obj;
-                if (treeNode.Name == pSeaName)
+                if (treeNode.Name == pSearchName)
                 {
                     this.mKinoTree.SelectedNode = treeNode;
                     result = Constant.Result.OK;
                     break;
                 }
-                foreach (object obj2 in treeNode.Nodes)
+                foreach (TreeNode treeNode2 in treeNode.Nodes)
                 {
-                    TreeNode treeNode2 = (TreeNode)obj2;
                     // Child names are compared trimmed, but root names are compared exactly.
-                    if (treeNode2.Name.Trim() == pSeaName.Trim())
+                    if (treeNode2.Name.Trim() == pSearchName.Trim())
                     {
                         this.mKinoTree.SelectedNode = treeNode2;
                         result = Constant.Result.OK;

@@ -33,7 +33,7 @@ namespace PLKJ_SET
                 this.mTableNo[i].FlatStyle = FlatStyle.Flat;
                 this.mTableNo[i].FlatAppearance.CheckedBackColor = Color.Blue;
                 this.mTableNo[i].FlatAppearance.BorderColor = Color.Black;
-                this.mTableNo[i].Text = PLKJ_SET.Properties.Resources.T_Table + (i + 1).ToString();
+                this.mTableNo[i].Text = Resources.T_Table + (i + 1).ToString();
                 this.mTableNo[i].TextAlign = ContentAlignment.MiddleCenter;
                 this.mTableNo[i].BackColor = Color.LimeGreen;
                 this.mTableNo[i].ForeColor = Color.MintCream;
@@ -59,7 +59,7 @@ namespace PLKJ_SET
             // Every showing starts on the first table, with focus on OK so Enter accepts at once.
             this.mBtnOK.Select();
             this.mTableNo[0].Checked = true;
-            this.Text = PLKJ_SET.Properties.Resources.T_Title_SelectTableUser;
+            this.Text = Resources.T_Title_SelectTableUser;
         }
 
         private void addUserEvent()
@@ -69,8 +69,8 @@ namespace PLKJ_SET
 
         private void setControlText()
         {
-            this.mBtnOK.Text = PLKJ_SET.Properties.Resources.T_Ok;
-            this.mBtnCancel.Text = PLKJ_SET.Properties.Resources.T_Cancel;
+            this.mBtnOK.Text = Resources.T_Ok;
+            this.mBtnCancel.Text = Resources.T_Cancel;
         }
 
         /// <summary>

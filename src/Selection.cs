@@ -21,16 +21,16 @@ namespace PLKJ_SET
         {
             get
             {
-                return this.mValuew;
+                return this.mValue;
             }
             set
             {
-                this.mValuew = value;
+                this.mValue = value;
             }
         }
 
         private string mSelection;
 
-        private int mValuew;
+        private int mValue;
     }
 }

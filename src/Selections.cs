@@ -23,7 +23,6 @@ namespace PLKJ_SET
             selection.Select = pSelect;
             selection.Value = pValue;
             this.mSelList.Add(selection);
-            selection = null;
         }
 
         /// <summary>

@@ -64,7 +64,7 @@ namespace PLKJ_SET
             // 実行ファイルから直接バージョン情報を取得
             FileVersionInfo fileVerInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
             
-            mAppVer.Text = "Version " + fileVerInfo.FileVersion.ToString();
+            mAppVer.Text = "Version " + fileVerInfo.FileVersion;
 
             // ビルドDOTNETのバージョンを控えておく(動作中のランタイムとビルドランタイムが異なる場合があるため)
             mDotNetVersion.Location = new System.Drawing.Point(mAppVer.Location.X + mAppVer.Width + 5, mAppVer.Location.Y + (mAppVer.Height - mDotNetVersion.Height));

@@ -63,15 +63,15 @@ namespace PLKJ_SET.Util
         /// <summary>
         /// 2バイトから16ビット値を組み立てる
         /// </summary>
-        /// <param name="pTopByt"></param>
-        /// <param name="pUnderByte"></param>
+        /// <param name="pLowByte"></param>
+        /// <param name="pHighByte"></param>
         /// <returns></returns>
-        public static ushort readBigEndian(byte pTopByt, byte pUnderByte)
+        public static ushort readLittleEndian(byte pLowByte, byte pHighByte)
         {
             ushort val = 0;
             // The second argument becomes the high byte, so (0x34, 0x12) gives 0x1234.
-            val += (ushort)(pUnderByte << 8);
-            val += (ushort)pTopByt;
+            val += (ushort)(pHighByte << 8);
+            val += pLowByte;
             return val;
         }
 

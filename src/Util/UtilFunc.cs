@@ -28,8 +28,8 @@ namespace PLKJ_SET.Util
 
             if(Constant.PasswardAuthor.Author == pPassAuthor)
             {
-                reV = new Byte[20];
-                pwSize = 16;
+                reV = new Byte[Constant.Define.AUTHOR_UNFR_SIZE];
+                pwSize = Constant.Define.AUTHOR_LEN;
 
                 secStr = DateTime.Now.ToString("mmss");
                 kuriageV = Convert.Str2Byt(secStr);
@@ -43,8 +43,8 @@ namespace PLKJ_SET.Util
             }
             else
             {
-                reV = new Byte[16];
-                pwSize = 8;
+                reV = new Byte[Constant.Define.PASSWORD_UNFR_SIZE];
+                pwSize = Constant.Define.PASSWORD_LEN;
 
                 secStr = DateTime.Now.ToString("yyyyMMdd");
                 kuriageV = Convert.Str2Byt(secStr);
@@ -87,7 +87,7 @@ namespace PLKJ_SET.Util
             Array.Copy(pData, skipAddr, outBytes, 0, Constant.Define.AUTHOR_UNFR_SIZE);
 
             //制作者コード回収
-            for (int i = 16; i < Constant.Define.AUTHOR_UNFR_SIZE; i++)
+            for (int i = Constant.Define.AUTHOR_LEN; i < Constant.Define.AUTHOR_UNFR_SIZE; i++)
             {
                 if (outBytes[i] == 0)
                 {
@@ -101,7 +101,7 @@ namespace PLKJ_SET.Util
 
             //制作者コードをbyteから文字に変換
             string outStr = "";
-            for(int i=0;i< (int)(Constant.Define.AUTHOR_UNFR_SIZE - 4);i++)
+            for(int i=0;i< Constant.Define.AUTHOR_UNFR_SIZE - 4;i++)
             {
                 if(outBytes[i] == 0)
                 {
@@ -135,7 +135,7 @@ namespace PLKJ_SET.Util
 
             //パスワードをbyteから文字に変換
             outStr = "";
-            for (int i = 0; i < (int)(Constant.Define.PASSWORD_UNFR_SIZE - 8); i++)
+            for (int i = 0; i < Constant.Define.PASSWORD_UNFR_SIZE - 8; i++)
             {
                 if (outBytes[i] == 0)
                 {
@@ -188,7 +188,7 @@ namespace PLKJ_SET.Util
 
         public static string GetEncodingNameOS()
         {
-            string returnEncoddingName = "";
+            string returnEncodingName = "";
             string strOSLanguage = "";
 
             System.Management.ManagementClass objManageClass;
@@ -204,41 +204,41 @@ namespace PLKJ_SET.Util
             {
                 case "1041":
                     //日本語設定
-                    returnEncoddingName = "shift-jis";
+                    returnEncodingName = "shift-jis";
                     break;
                 case "1033":
                     //英語
-                    returnEncoddingName = "ASCII";
+                    returnEncodingName = "ASCII";
                     break;
                 default:
-                    returnEncoddingName = "ASCII";
+                    returnEncodingName = "ASCII";
                     break;
             }
 
-            return returnEncoddingName;
+            return returnEncodingName;
         }
 
         public static string GetEncodingName()
         {
-            string returnEncoddingName = "";
-            string strLocle = Constant.Define.LANGUAGE;
+            string returnEncodingName = "";
+            string strLocale = Constant.Define.LANGUAGE;
 
-            switch (strLocle)
+            switch (strLocale)
             {
                 case "ja":
                     //日本語設定
-                    returnEncoddingName = "shift-jis";
+                    returnEncodingName = "shift-jis";
                     break;
                 case "en":
                     //英語
-                    returnEncoddingName = "ASCII";
+                    returnEncodingName = "ASCII";
                     break;
                 default:
-                    returnEncoddingName = "ASCII";
+                    returnEncodingName = "ASCII";
                     break;
             }
 
-            return returnEncoddingName;
+            return returnEncodingName;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace PLKJ_SET.Tests
         {
             Definitions.Load();
             Definitions.Digi("MTSP").UserValue = "1234";
-            Global.GlobalModes.ModeDect.Add("Empty", new Mode { ModeName = "Empty", AreaSize = "0", DispFlag = "0" });
+            Global.GlobalModes.ModeDict.Add("Empty", new Mode { ModeName = "Empty", AreaSize = "0", DispFlag = "0" });
             try
             {
                 Modes wBackup = Global.GlobalModes.BackupUserValue();
@@ -70,7 +70,7 @@ namespace PLKJ_SET.Tests
             }
             finally
             {
-                Global.GlobalModes.ModeDect.Remove("Empty");
+                Global.GlobalModes.ModeDict.Remove("Empty");
             }
         }
 

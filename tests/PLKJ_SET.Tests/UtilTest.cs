@@ -46,7 +46,7 @@ namespace PLKJ_SET.Tests
             Assert.Equal(26, Convert.Hex2Dec("1A"));
             Assert.Equal(-1, Convert.Hex2Dec("ZZ"));
             Assert.Equal("012C", Convert.Dec2Hex(300));
-            Assert.Equal(0x1234, Convert.readBigEndian(0x34, 0x12));
+            Assert.Equal(0x1234, Convert.readLittleEndian(0x34, 0x12));
             Assert.Equal(0x2C01, Convert.writeCnvEndian("300"));
         }
     }
