@@ -185,7 +185,7 @@ namespace PLKJ_SET
             {
 
                 // 入力チェック
-                if (8 < byteCount)
+                if (Constant.Define.PASSWORD_LEN < byteCount)
                 {
                     mess.ShowErrorMessageBox(E_Message.PRG_FMT_INFO_PASSWORD_E, MessageType.Error, MessageButton.OKOnly);
                     return false;
@@ -245,7 +245,7 @@ namespace PLKJ_SET
             if (0 < byteCount)
             {
 
-                if (16 < byteCount)
+                if (Constant.Define.AUTHOR_LEN < byteCount)
                 {
                     mess.ShowErrorMessageBox(E_Message.PRG_FMT_INFO_AUTHOR_E, MessageType.Error, MessageButton.OKOnly);
                     return false;

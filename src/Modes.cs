@@ -315,8 +315,8 @@ namespace PLKJ_SET
             }
             else
             {
-                wOffset = 32;
-                wReadPoint += 32;
+                wOffset = Constant.Define.PARAM_START_POS;
+                wReadPoint += Constant.Define.PARAM_START_POS;
 
                 foreach (Mode wMode in this.mModeDict.Values)
                 {
@@ -375,7 +375,7 @@ namespace PLKJ_SET
             Constant.Result wResult = Constant.Result.OK;
 
             // セーブするデータ
-            long wWriteFilePos = 32768 * pTableNo;
+            long wWriteFilePos = Constant.Define.ONE_TABLE_SIZE * pTableNo;
             ushort wSaveDigi = 0;
 
             try
@@ -384,7 +384,7 @@ namespace PLKJ_SET
                 {
                     // ヘッダー
                     saveHeader(wFs, wWriteFilePos);
-                    wWriteFilePos += 32;
+                    wWriteFilePos += Constant.Define.PARAM_START_POS;
 
                     // 保存データ
                     wFs.Position = wWriteFilePos;
@@ -444,14 +444,14 @@ namespace PLKJ_SET
             bool wResult = true;
 
             // セーブするデータ
-            long wWriteFilePos = 32768 * pTableNo;
+            long wWriteFilePos = Constant.Define.ONE_TABLE_SIZE * pTableNo;
             ushort wSaveDigi = 0;
 
             using (FileStream wFs = File.Open(pSaveFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
             {
                 // ヘッダー
                 saveSampleHeader(wFs, wWriteFilePos);
-                wWriteFilePos += 32;
+                wWriteFilePos += Constant.Define.PARAM_START_POS;
 
                 // 保存データ
                 wFs.Position = wWriteFilePos;
@@ -770,11 +770,11 @@ namespace PLKJ_SET
             byte[] tempBytes;
             long FilePos = pWriteFilePos;
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Constant.Define.TABLE_NUM; i++)
             { 
                 // The loop sets the position itself, so pWriteFilePos is not used; tables 0 to 7
                 // each get the header.
-                FilePos = 32768 * i;
+                FilePos = Constant.Define.ONE_TABLE_SIZE * i;
                 pFs.Position = FilePos;
 
                 tempBytes = Encoding.GetEncoding(UtilFunc.GetEncodingName()).GetBytes(mModelName);

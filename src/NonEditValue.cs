@@ -18,7 +18,7 @@ namespace PLKJ_SET
         {
             // A fixed block that is not edited, only carried from the data image or its file and
             // written back.
-            mData = new byte[4352];      // 4352バイトの固定
+            mData = new byte[Constant.Define.NON_EDIT_AREA];      // 4352バイトの固定
         }
 
         // NonEditValueのデータを読む
@@ -26,8 +26,8 @@ namespace PLKJ_SET
         {
             // The block starts 28160 bytes into the table, so the buffer must hold at least 28160
             // + 4352 bytes from the start point.
-            int wReadPoint = pReadStartPoint + 28160;
-            for (int i = 0; i < 4352; i++)
+            int wReadPoint = pReadStartPoint + Constant.Define.NON_EDIT_AREA_START_POS;
+            for (int i = 0; i < Constant.Define.NON_EDIT_AREA; i++)
             {
                 mData[i] = pDataBuf[wReadPoint];
                 wReadPoint++;
@@ -45,7 +45,7 @@ namespace PLKJ_SET
             // extension ".JEP".
             string readEvaFilePath = Path.Combine(
                 System.IO.Path.GetDirectoryName(pReadFilePath),
-                System.IO.Path.GetFileNameWithoutExtension(pReadFilePath) + ".JEP"
+                System.IO.Path.GetFileNameWithoutExtension(pReadFilePath) + Constant.Define.EXT_JEP
             );
 
             try
@@ -76,7 +76,7 @@ namespace PLKJ_SET
 
             string saveEvaFilePath = Path.Combine(
                 Path.GetDirectoryName(pSaveFilePath),
-                Path.GetFileNameWithoutExtension(pSaveFilePath) + ".JEP"
+                Path.GetFileNameWithoutExtension(pSaveFilePath) + Constant.Define.EXT_JEP
             );
 
             try

@@ -200,7 +200,7 @@ namespace PLKJ_SET
         public bool ReadData(byte[] pDataBuf, int pReadStartPoint, Constant.UsrCmp pUsrCmp)
         {
             // FLOWのデータの開始場所までファイルを読み取る
-            int wReadPoint = pReadStartPoint + 6160;
+            int wReadPoint = pReadStartPoint + Constant.Define.OKURI_START_POS;
 
             int value;
             for (int i = 0; i < mOkuriUsrValue.Length; i++)
@@ -239,7 +239,7 @@ namespace PLKJ_SET
                 using (FileStream wFs = File.Open(pSaveFilePath, FileMode.OpenOrCreate, FileAccess.ReadWrite))
                 {
                     // Same offset as ReadData, within the table's 32768-byte block.
-                    wFs.Position = 32768 * pTableNo + 6160;
+                    wFs.Position = Constant.Define.ONE_TABLE_SIZE * pTableNo + Constant.Define.OKURI_START_POS;
 
                     // 送りデータの保存
                     for (int i = 0; i < mOkuriUsrValue.Length; i++)

@@ -62,7 +62,7 @@ namespace PLKJ_SET
                 this.mTxtInfo[i].Size = new System.Drawing.Size(200, 19);
                 // MaxLength caps characters, and infoText_Input separately caps the encoded byte
                 // count at 24.
-                this.mTxtInfo[i].MaxLength = 24;
+                this.mTxtInfo[i].MaxLength = Constant.Define.GUIDE_INFO_TEXT_MAX_LEN;
                 this.mTxtInfo[i].TextAlign = HorizontalAlignment.Right;
                 this.mTxtInfo[i].KeyPress += new KeyPressEventHandler(this.infoText_Input);
                 this.mTab.TabPages[0].Controls.Add(this.mLblInfo[i]);
@@ -440,7 +440,7 @@ namespace PLKJ_SET
                 // plus the typed key is measured, so with 23 bytes present one more 1-byte key
                 // gives 24 and is accepted, while at 24 bytes the next key gives 25 and is
                 // rejected.
-                if (24 < WByteCount)
+                if (Constant.Define.GUIDE_INFO_TEXT_MAX_LEN < WByteCount)
                 {
                     //24バイトを超えて入力させない
                     e.Handled = true;

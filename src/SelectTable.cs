@@ -25,8 +25,8 @@ namespace PLKJ_SET
             this.InitializeComponent();
             // Button i sits at y = 10 + 35·i, so the eighth starts at 255 and ends at 285, inside
             // the client height of 302. Labels run 1 to 8 while indexes run 0 to 7.
-            this.mTableNo = new RadioButton[8];
-            for (int i = 0; i < 8; i++)
+            this.mTableNo = new RadioButton[TABLE_NUM];
+            for (int i = 0; i < TABLE_NUM; i++)
             {
                 this.mTableNo[i] = new RadioButton();
                 this.mTableNo[i].Appearance = Appearance.Button;
@@ -80,7 +80,7 @@ namespace PLKJ_SET
         private void mBtnOK_Click(object sender, EventArgs e)
         {
             int num = 0;
-            while (num < 8)
+            while (num < TABLE_NUM)
             {
                 if (this.mTableNo[num].Checked)
                 {
